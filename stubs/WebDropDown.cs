@@ -65,7 +65,7 @@ namespace Infragistics.Web.UI.ListControls
 
         protected override void Render(HtmlTextWriter writer)
         {
-            writer.Write("<select name=\"{0}\" onchange=\"{1}\">", UniqueID, Page.ClientScript.GetPostBackEventReference(this, ""));
+            writer.Write("<select id=\"{0}\" name=\"{1}\" onchange=\"{2}\">", ClientID, UniqueID, Page.ClientScript.GetPostBackEventReference(this, ""));
             foreach (DropDownItem item in Items)
                 writer.Write("<option value=\"{0}\"{1}>{2}</option>", HttpUtility.HtmlAttributeEncode(item.Value),
                     item.Value == SelectedValue ? " selected" : "", HttpUtility.HtmlEncode(item.Text));
