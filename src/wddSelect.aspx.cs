@@ -37,8 +37,8 @@ namespace WebDDbug01
 
         protected void wddCompanyType_ValueChanged(object sender, DropDownValueChangedEventArgs e)
         {
-            // Assumes at least one selected item; an empty selection makes SelectedItems[0] fail.
-            lblMsg.Text = wddCompanyType.SelectedValue + ":  " + wddCompanyType.SelectedItems[0].Text;
+            // Typed text that matches no item leaves no item selected, and the text part empty.
+            lblMsg.Text = wddCompanyType.SelectedValue + ":  " + (wddCompanyType.SelectedItems.Count > 0 ? wddCompanyType.SelectedItems[0].Text : "");
     }
     }
 }
