@@ -39,22 +39,22 @@ namespace WebDDbug01
         #region CmbCompanyType
         public void cmbCompanyType(WebDropDown wdd)
         {
-            DataTable objDR = new DataTable();
-            objDR.Columns.Add("ID", typeof(int));
-            objDR.Columns.Add("Description", typeof(string)).MaxLength = 75;
+            DataTable objDT = new DataTable();
+            objDT.Columns.Add("ID", typeof(int));
+            objDT.Columns.Add("Description", typeof(string)).MaxLength = 75;
 
             // The IDs become ValueField, so SelectedValue reports 2101, 2102 or 2109, not the row
             // position.
-            objDR.Rows.Add(2101, "Clients");
-            objDR.Rows.Add(2102, "Carriers");
-            objDR.Rows.Add(2109, "Client Locations");
+            objDT.Rows.Add(2101, "Clients");
+            objDT.Rows.Add(2102, "Carriers");
+            objDT.Rows.Add(2109, "Client Locations");
 
             wdd.ValueField = "ID";
             wdd.TextField = "Description";
 
             // DataBind reads the columns named in ValueField and TextField, so those must match
             // the table.
-            wdd.DataSource = objDR;
+            wdd.DataSource = objDT;
             wdd.DataBind();
             cmb_DefaultConfig(wdd);
         }
